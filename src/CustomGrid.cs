@@ -7,6 +7,8 @@ namespace Pelnono.CustomControls
     [ToolboxData("<{0}:CustomGrid runat=server></{0}:CustomGrid>")]
     public partial class CustomGrid : CompositeControl, INamingContainer
     {
+        private RadGrid _MainGridView;
+
         /// <summary>
         /// The inner grid is created here rather than in CreateChildControls, so DataSource and
         /// ItemCreated handlers set before child controls exist still reach it.
